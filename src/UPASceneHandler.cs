@@ -21,17 +21,20 @@ public class UPASceneHandler : MonoBehaviour
         
         try
         {
-            AndroidJavaObject javaObject = new AndroidJavaObject("com.wonder.util.UnionSdkUtils");
-            javaObject.CallStatic("showPrivacy");
+            using (AndroidJavaObject javaObject = new AndroidJavaObject("com.wonder.util.UnionSdkUtils"))
+            {
+                javaObject.CallStatic("showPrivacy");
+            }
         }
         catch (Exception ex)
         {
             Debug.LogError("[UPASceneHandler][AndroidCall][error]" + ex);
+            LoadScene();
         }
     }
 
     /// <summary>
-    /// Runs when the player accepts; a load failure is logged along with the scene name.
+    /// Runs when the player accepts or the privacy call fails; a load failure is logged along with the scene name.
     /// </summary>
     private void LoadScene()
     {

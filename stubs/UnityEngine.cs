@@ -59,7 +59,7 @@ namespace UnityEngine
         public static void LogError(object message) => Console.Error.WriteLine(message);
     }
 
-    public class AndroidJavaObject
+    public class AndroidJavaObject : IDisposable
     {
         private readonly Type type;
 
@@ -69,6 +69,8 @@ namespace UnityEngine
         }
 
         public void CallStatic(string methodName) => type.GetMethod(methodName).Invoke(null, null);
+
+        public void Dispose() { }
     }
 }
 
