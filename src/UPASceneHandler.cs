@@ -16,8 +16,8 @@ public class UPASceneHandler : MonoBehaviour
     {
         // Created and subscribed before showPrivacy is called, so an acceptance callback already
         // has a listener to reach.
-        CallBackListener l = CallBackListenerBase<CallBackListener>.Create();
-        l.onAccept += LoadScene;
+        CallBackListener listener = CallBackListenerBase<CallBackListener>.Create();
+        listener.onAccept += LoadScene;
         
         try
         {
