@@ -13,8 +13,7 @@ public abstract class CallBackListenerBase<T> : MonoBehaviour where T : CallBack
         // Kept across scene loads so the listener outlives the scene change its own callback
         // triggers.
         DontDestroyOnLoad(go);
-        T t = go.AddComponent<T>();
-        return t;
+        return go.AddComponent<T>();
     }
 
     protected virtual void Awake()
